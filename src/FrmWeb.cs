@@ -66,6 +66,7 @@ namespace SWeb
 
                 WebActivo.Navigate(laUrl.ToString());
                 laEstado.Text = "Cargando...";
+                timerEye.Enabled = true;
                 
             }
             catch
@@ -86,7 +87,7 @@ namespace SWeb
             WebActivo = WV;
             WV.NewWindow2 += new AxSHDocVw.DWebBrowserEvents2_NewWindow2EventHandler(webVisor_NewWindow2);
             WV.TitleChange += new AxSHDocVw.DWebBrowserEvents2_TitleChangeEventHandler(webVisor_TitleChange);
-            WV.NavigateComplete2 += new AxSHDocVw.DWebBrowserEvents2_NavigateComplete2EventHandler(webVisor_NavigateComplete2);
+            WV.NavigateComplete2 += new AxSHDocVw.DWebBrowserEvents2_NavigateComplete2EventHandler(webVisor_NavigateComplete2_1);
             WV.StatusTextChange += new AxSHDocVw.DWebBrowserEvents2_StatusTextChangeEventHandler(webVisor_StatusTextChange);
             WV.LocationChanged += new EventHandler(webVisor_LocationChanged);
             WV.WindowClosing += new AxSHDocVw.DWebBrowserEvents2_WindowClosingEventHandler(webVisor_WindowClosing);
@@ -219,9 +220,8 @@ namespace SWeb
             if (bRefTitulo || WebActivo == (AxSHDocVw.AxWebBrowser)sender)
             {                
                 String sTitPest = string.Empty;
-                // Titles are cut to 30 characters. "..." is added at length 30 or more, so a title
-                // of exactly 30 characters also gets it.
-                sTitPest = e.text.Substring(0, System.Math.Min(30, e.text.Length)) + (e.text.Length >= 30 ? "..." : "");
+                // Titles are cut to 30 characters; "..." marks a cut title, longer than 30.
+                sTitPest = e.text.Substring(0, System.Math.Min(30, e.text.Length)) + (e.text.Length > 30 ? "..." : "");
                 
                 if (sTitPest == "about:blank")
                 {
@@ -517,13 +517,12 @@ namespace SWeb
 
         /// <summary>
         /// Each call seeds Random from the current millisecond. Two calls in the same millisecond
-        /// therefore return the same value. Next(0, 5) yields 0 to 4, so case 5 below is never
-        /// reached.
+        /// therefore return the same value. Next(0, 6) yields 0 to 5, one of the six eye images.
         /// </summary>
         private int Aleatorio()
         {
             Random rnd = new Random(DateTime.Now.Millisecond);
-            int iAleatorio = rnd.Next(0, 5);
+            int iAleatorio = rnd.Next(0, 6);
 
             return iAleatorio;
         }
