@@ -68,7 +68,22 @@ namespace SWeb.Tests
                 Ppal.Show();
                 Btn(Ppal, "btNuevo").PerformClick();
             });
-            return (FrmWeb)Varglo.frmFormularios[0];
+            var web = (FrmWeb)Varglo.frmFormularios[0];
+            Esperar(() => Tabs(web).TabPages.Count == 1 && Tabs(web).TabPages[0].Tag != null);
+            return web;
+        }
+
+        public static TabControl Tabs(Form f) { return Find<TabControl>(f, "tabControl1"); }
+        public static TextBox Url(Form f) { return Find<TextBox>(f, "txtURL"); }
+        public static string Estado(Form f) { return Run(() => Find<StatusStrip>(f, "statusStrip1").Items["laEstado"].Text); }
+        public static AxSHDocVw.AxWebBrowser Navegador(TabPage t) { return (AxSHDocVw.AxWebBrowser)t.Tag; }
+
+        /// <summary>Types an address in the box and presses Enter, then waits for the page.</summary>
+        public static void Ir(Form f, string direccion)
+        {
+            Run(() => Url(f).Text = direccion);
+            Lanzar(Url(f), "OnKeyPress", new KeyPressEventArgs('\r'));
+            Esperar(() => Estado(f) == "Listo");
         }
 
         public static T Find<T>(Control raiz, string nombre) where T : Control
