@@ -104,10 +104,16 @@ namespace SWeb.Tests
             Lanzar(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Middle, 1, 1, 1, 0));
         }
 
-        public static void Xdotool(string args)
+        public static string Xdotool(string args) { return Comando("xdotool", args); }
+
+        public static string Comando(string programa, string args)
         {
-            using (var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false }))
+            using (var p = Process.Start(new ProcessStartInfo(programa, args) { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                string salida = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
+                return salida;
+            }
         }
     }
 }
