@@ -208,7 +208,8 @@ namespace SWeb
         }
         private void ElimControlesPanel()
         {
-            foreach (Control c in pnFondo.Controls)
+            // A copy is walked, so removing a panel does not skip the next one.
+            foreach (Control c in new System.Collections.ArrayList(pnFondo.Controls))
             {
                 if (c.GetType().Name == "panelHijo")
                 {

@@ -49,7 +49,7 @@ namespace SWeb
                     this.refrescarTítuloPestañaToolStripMenuItem.Checked = false;
                     laUrl = new Uri("http://www.gmail.com");
                 }
-                else if(txtURL.Text.StartsWith("http://"))
+                else if(txtURL.Text.StartsWith("http://") || txtURL.Text.StartsWith("https://"))
                 {  
                     laUrl = new Uri(txtURL.Text);
                 }
@@ -270,6 +270,12 @@ namespace SWeb
         {   
             laEstado.Text = "Listo";
             timerEye.Enabled  = false;;
+            // LocationChanged only follows the control's position, so the active tab's address is
+            // copied here, after each navigation, links included.
+            if (sender == WebActivo)
+            {
+                webVisor_LocationChanged(sender, EventArgs.Empty);
+            }
         }
 
         private void webVisor_StatusTextChange(object sender, AxSHDocVw.DWebBrowserEvents2_StatusTextChangeEvent e)

@@ -14,7 +14,8 @@ namespace SWeb
         }
 
         /// <summary>
-        /// Parent.Parent is taken to be the FmPpal hosting this panel; any failure hides that form.
+        /// Parent.Parent is taken to be the FmPpal hosting this panel; a failure, such as a window
+        /// already closed with its close box, is reported and that form stays shown.
         /// </summary>
         private void AbrirFrom()
         {
@@ -31,7 +32,7 @@ namespace SWeb
             }
             catch
             {
-                this.Parent.Parent.Hide();
+                MessageBox.Show("No se ha podido abrir la ventana.", "Abrir ventana", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
         }

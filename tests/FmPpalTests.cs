@@ -67,11 +67,11 @@ namespace SWeb.Tests
         public void MenuMuestraLaListaYAnclarVuelveALaBarra()
         {
             var web = Reiniciar();
-            Run(() => Btn(Ppal, "btMenu").PerformClick());
+            Run(() => { Btn(Ppal, "btNuevo").PerformClick(); Btn(Ppal, "btMenu").PerformClick(); });
             Run(() =>
             {
                 Assert.Equal("Anclar", Btn(Ppal, "btMenu").Text);
-                Assert.Single(Paneles());
+                Assert.Equal(2, Paneles().Length);
                 Assert.Equal(web.Text, Find<Label>(Paneles()[0], "laPpal").Text);
                 Assert.False(Find<Label>(Ppal, "laInfo").Visible);
                 Btn(Ppal, "btMenu").PerformClick();
@@ -79,6 +79,7 @@ namespace SWeb.Tests
                 Assert.Equal(23, Ppal.Height);
                 Assert.Empty(Paneles());
                 web.Close();
+                Varglo.frmFormularios[1].Close();
                 Btn(Ppal, "btMenu").PerformClick();
                 Assert.True(Find<Label>(Ppal, "laInfo").Visible);
                 Assert.Equal("No existen ventanas para mostrar.", Find<Label>(Ppal, "laInfo").Text);
@@ -104,7 +105,16 @@ namespace SWeb.Tests
                 Assert.True(Varglo.frmFormularios[1].Visible);
                 Assert.Same(Varglo.frmFormularios[1], Varglo.panelHijoActivo.formulario);
                 Assert.Equal(23, Ppal.Height);
+                Btn(Ppal, "btMenu").PerformClick();
+                Varglo.frmFormularios[1].Close();
             });
+            // A window closed with its close box while the list is shown: the bar stays and says so.
+            Func<bool> aviso = () => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Abrir ventana");
+            Run(() => Ppal.BeginInvoke(new Action(() => Enlace((panelHijo)Paneles()[1], "liAbrir"))));
+            Esperar(aviso);
+            Xdotool("key Return");
+            Esperar(() => !aviso());
+            Run(() => Assert.True(Ppal.Visible));
         }
 
         [Fact]

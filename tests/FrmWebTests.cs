@@ -25,6 +25,8 @@ namespace SWeb.Tests
             var f = Reiniciar();
             Ir(f, "http://ejemplo.org/a?b=c");
             Run(() => Assert.Equal("http://ejemplo.org/a?b=c", Navegador(Tabs(f).SelectedTab).LocationURL));
+            Ir(f, "https://ejemplo.org/a");
+            Run(() => Assert.Equal("https://ejemplo.org/a", Navegador(Tabs(f).SelectedTab).LocationURL));
             Ir(f, "  ");
             Run(() =>
             {
