@@ -17,6 +17,15 @@ namespace SWeb.Tests
             Lanzar(li, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(li.Links[0]));
         }
 
+        static bool Aviso(string titulo) { return Run(() => Application.OpenForms.Cast<Form>().Any(f => f.Text == titulo)); }
+
+        /// <summary>Closes the shown message with Return, as a user does.</summary>
+        static void AceptarAviso(string titulo)
+        {
+            Xdotool("key Return");
+            Esperar(() => !Aviso(titulo));
+        }
+
         [Fact]
         public void AlMostrarseAbreLaPrimeraVentanaYQuedaEnBarra()
         {
@@ -48,16 +57,14 @@ namespace SWeb.Tests
         public void LimiteDeVentanasAvisaYNoAbreMas()
         {
             Reiniciar();
-            Func<bool> aviso = () => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Límite de ventanas");
             int antes;
             do
             {
                 antes = Varglo.iFormTotal;
                 Run(() => Ppal.BeginInvoke(new Action(() => Btn(Ppal, "btNuevo").PerformClick())));
-                Esperar(() => aviso() || Varglo.frmFormularios[antes + 1] != null);
-            } while (!Run(aviso));
-            Xdotool("key Return");
-            Esperar(() => !aviso());
+                Esperar(() => Aviso("Límite de ventanas") || Varglo.frmFormularios[antes + 1] != null);
+            } while (!Aviso("Límite de ventanas"));
+            AceptarAviso("Límite de ventanas");
             Assert.InRange(antes, 5, 98);
             Assert.Equal(antes, Varglo.iFormTotal);
             Assert.Null(Varglo.frmFormularios[antes + 1]);
@@ -109,11 +116,9 @@ namespace SWeb.Tests
                 Varglo.frmFormularios[1].Close();
             });
             // A window closed with its close box while the list is shown: the bar stays and says so.
-            Func<bool> aviso = () => Application.OpenForms.Cast<Form>().Any(f => f.Text == "Abrir ventana");
             Run(() => Ppal.BeginInvoke(new Action(() => Enlace((panelHijo)Paneles()[1], "liAbrir"))));
-            Esperar(aviso);
-            Xdotool("key Return");
-            Esperar(() => !aviso());
+            Esperar(() => Aviso("Abrir ventana"));
+            AceptarAviso("Abrir ventana");
             Run(() => Assert.True(Ppal.Visible));
         }
 
