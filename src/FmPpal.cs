@@ -47,7 +47,7 @@ namespace SWeb
 
         private void NuevaVentana(bool pbPrimera)
         {
-            int iVarible = 0;
+            int iHueco = 0;
 
             Varglo.iFormTotal++;
             int i = 0;
@@ -66,13 +66,13 @@ namespace SWeb
             {
                 if (Varglo.frmFormularios[i] == null)
                 {// busco hueco
-                    iVarible = i;
+                    iHueco = i;
                 }
             }
             FrmWeb f1 = new FrmWeb();
             // Tag holds the slot index. btOcultarVEntanas_Click uses it to find the form again.
-            f1.Tag = iVarible;
-            Varglo.frmFormularios[iVarible] = f1;
+            f1.Tag = iHueco;
+            Varglo.frmFormularios[iHueco] = f1;
             Varglo.panelHijoActivo.formulario = f1;
             f1.Show();
 

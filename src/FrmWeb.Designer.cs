@@ -438,7 +438,7 @@ namespace SWeb
             this.btref.Tag = "Refrescar página";
             this.btref.UseVisualStyleBackColor = true;
             this.btref.MouseLeave += new System.EventHandler(this.InfoListo);
-            this.btref.Click += new System.EventHandler(this.btOpc_Click);
+            this.btref.Click += new System.EventHandler(this.btref_Click);
             this.btref.MouseEnter += new System.EventHandler(this.InfoBoton);
             this.btref.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Contraer);
             // 

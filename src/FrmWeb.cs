@@ -315,7 +315,7 @@ namespace SWeb
             }
         }
 
-        private void btOpc_Click(object sender, EventArgs e)
+        private void btref_Click(object sender, EventArgs e)
         {
             try
             {

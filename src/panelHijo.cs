@@ -17,7 +17,7 @@ namespace SWeb
         /// Parent.Parent is taken to be the FmPpal hosting this panel; a failure, such as a window
         /// already closed with its close box, is reported and that form stays shown.
         /// </summary>
-        private void AbrirFrom()
+        private void AbrirForm()
         {
 
             try
@@ -40,7 +40,7 @@ namespace SWeb
 
         private void pnPpal_Click(object sender, EventArgs e)
         {
-            AbrirFrom();
+            AbrirForm();
         }
 
         private void liCerrar_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -65,7 +65,7 @@ namespace SWeb
 
         private void liAbrir_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            AbrirFrom();
+            AbrirForm();
         }
     }
 
