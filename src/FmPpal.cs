@@ -251,7 +251,6 @@ namespace SWeb
 
         private void CrearPanel(Form pForm, int pPanelTop)
         {
-            int iV = 0;
             panelHijo pPanel = new panelHijo();
             pPanel.formulario = pForm;
             pPanel.Top = pPanelTop;
@@ -262,11 +261,9 @@ namespace SWeb
             // The form grows to fit the newest panel. The first panel at top 10 with height 44
             // gives 10+44+37=91, the designer height.
             this.Height = pPanelTop + pPanel.Height + 37; // altura del panelFondo + Distancia del panel + Barra controles
-            iV = pPanel.Height;
             // Each panel raises the form by half its height, 22 for a 44-high panel, so the list
             // grows both up and down around iTopForm.
-            iV = Convert.ToInt32(Math.Round((decimal)iV / 2, 0));
-            this.Top -= iV;
+            this.Top -= Convert.ToInt32(Math.Round((decimal)pPanel.Height / 2, 0));
             // The last panel created, which belongs to the highest non-null slot, becomes the one
             // the show shortcut opens.
             Varglo.panelHijoActivo = pPanel;

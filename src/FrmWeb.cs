@@ -217,11 +217,10 @@ namespace SWeb
         {
             // When title refresh is off, only the active browser's title is shown, so background
             // tabs keep their old labels.
-            if (bRefTitulo || WebActivo == (AxSHDocVw.AxWebBrowser)sender)
+            if (bRefTitulo || WebActivo == sender)
             {                
-                String sTitPest = string.Empty;
                 // Titles are cut to 30 characters; "..." marks a cut title, longer than 30.
-                sTitPest = e.text.Substring(0, System.Math.Min(30, e.text.Length)) + (e.text.Length > 30 ? "..." : "");
+                String sTitPest = e.text.Substring(0, System.Math.Min(30, e.text.Length)) + (e.text.Length > 30 ? "..." : "");
                 
                 if (sTitPest == "about:blank")
                 {
@@ -269,7 +268,7 @@ namespace SWeb
         private void webVisor_NavigateComplete2_1(object sender, AxSHDocVw.DWebBrowserEvents2_NavigateComplete2Event e)
         {   
             laEstado.Text = "Listo";
-            timerEye.Enabled  = false;;
+            timerEye.Enabled  = false;
             // LocationChanged only follows the control's position, so the active tab's address is
             // copied here, after each navigation, links included.
             if (sender == WebActivo)
@@ -528,9 +527,7 @@ namespace SWeb
         private int Aleatorio()
         {
             Random rnd = new Random(DateTime.Now.Millisecond);
-            int iAleatorio = rnd.Next(0, 6);
-
-            return iAleatorio;
+            return rnd.Next(0, 6);
         }
         
         /// <summary>
