@@ -6,7 +6,7 @@ namespace SWeb
     static class Program
     {
         /// <summary>
-        /// Punto de entrada principal para la aplicaciˇn.
+        /// Punto de entrada principal para la aplicación.
         /// </summary>
         [STAThread]
         static void Main()

@@ -6,7 +6,7 @@ namespace SWeb
     partial class panelHijo
     {
         /// <summary> 
-        /// Variable del diseŮador requerida.
+        /// Variable del diseñador requerida.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         public System.Windows.Forms.Label laPpal;
@@ -15,7 +15,7 @@ namespace SWeb
         private System.Windows.Forms.LinkLabel liAbrir;
 
         /// <summary> 
-        /// Limpiar los recursos que se estÚn usando.
+        /// Limpiar los recursos que se estén usando.
         /// </summary>
         /// <param name="disposing">true si los recursos administrados se deben eliminar; false en caso contrario, false.</param>
         protected override void Dispose(bool disposing)
@@ -27,11 +27,11 @@ namespace SWeb
             base.Dispose(disposing);
         }
 
-        #region CŃdigo generado por el DiseŮador de componentes
+        #region Código generado por el Diseñador de componentes
 
         /// <summary> 
-        /// MÚtodo necesario para admitir el DiseŮador. No se puede modificar
-        /// el contenido de este mÚtodo con el editor de cůdigo.
+        /// Método necesario para admitir el Diseñador. No se puede modificar
+        /// el contenido de este método con el editor de código.
         /// </summary>
         private void InitializeComponent()
         {
